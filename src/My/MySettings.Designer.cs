@@ -1,0 +1,44 @@
+namespace ItalianVocabulary.My
+{
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "11.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    internal sealed class MySettings : global::System.Configuration.ApplicationSettingsBase {
+        
+        private static bool addedHandler;
+        
+        private static MySettings defaultInstance = ((MySettings)(global::System.Configuration.SettingsBase.Synchronized(new MySettings())));
+        
+        private static object addedHandlerLockObject = new object();
+        
+        public MySettings() {
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        private static void AutoSaveSettings(global::System.Object sender, global::System.EventArgs e) {
+            if (global::ItalianVocabulary.My.MyProject.Application.SaveMySettingsOnExit) {
+                global::ItalianVocabulary.My.MySettingsProperty.Settings.Save();
+            }
+        }
+        
+        public static MySettings Default {
+            get {
+                if ((addedHandler == false)) {
+                    object obj = addedHandlerLockObject;
+                    global::System.Threading.Monitor.Enter(obj);
+                    try {
+                        if ((addedHandler == false)) {
+                            global::ItalianVocabulary.My.MyProject.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(MySettings.AutoSaveSettings);
+                            addedHandler = true;
+                        }
+                    }
+                    finally {
+                        global::System.Threading.Monitor.Exit(obj);
+                    }
+                }
+                return defaultInstance;
+            }
+        }
+    }
+}
