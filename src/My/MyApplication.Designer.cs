@@ -13,6 +13,12 @@ namespace ItalianVocabulary.My
             this.SaveMySettingsOnExit = true;
             this.ShutdownStyle = global::Microsoft.VisualBasic.ApplicationServices.ShutdownMode.AfterMainFormCloses;
         }
+        [global::System.Diagnostics.DebuggerHiddenAttribute()]
+        [global::System.STAThreadAttribute()]
+        internal static void Main(string[] Args) {
+            global::System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(UseCompatibleTextRendering);
+            global::ItalianVocabulary.My.MyProject.Application.Run(Args);
+        }
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         protected override void OnCreateMainForm() {
             this.MainForm = global::ItalianVocabulary.My.MyProject.Forms.Form1;

@@ -41,4 +41,17 @@ namespace ItalianVocabulary.My
             }
         }
     }
+    
+    [global::Microsoft.VisualBasic.HideModuleNameAttribute()]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal static class MySettingsProperty {
+        
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("My.Settings")]
+        internal static global::ItalianVocabulary.My.MySettings Settings {
+            get {
+                return global::ItalianVocabulary.My.MySettings.Default;
+            }
+        }
+    }
 }
