@@ -93,8 +93,10 @@ namespace ItalianVocabulary
 
         private void ShowNextWord()
         {
-            // Reaching the end announces the finish, then restarts from index 0 with a new
-            // shuffle. This needs at least one pair loaded.
+            // With no pairs loaded there is nothing to show. Reaching the end announces the
+            // finish, then restarts from index 0 with a new shuffle.
+            if (words.Count == 0)
+                return;
             if (currentWordIndex >= words.Count)
             {
                 MessageBox.Show("You have completed all the words!", "Finished");
@@ -110,9 +112,9 @@ namespace ItalianVocabulary
 
         private void btnCheck_Click(object sender, EventArgs e)
         {
-            // Guards a second Check after the last word has been scored, when the index already
-            // equals the count.
-            if (currentWordIndex >= words.Count)
+            // Guards a second Check on a word already scored: the result is cleared only when a
+            // word is shown.
+            if (currentWordIndex >= words.Count || lblCorrect.Text != "")
                 return;
 
             string userAnswer = txtAnswer.Text.Trim().ToLower();

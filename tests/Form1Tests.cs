@@ -69,6 +69,12 @@ namespace ItalianVocabulary.Tests
                 Assert.Equal(1, finished);
                 Assert.Equal(new[] { "Hello", "cat" }, asked.OrderBy(w => w, StringComparer.Ordinal));
             }
+            using (var empty = Show("no comma", "a,b,c"))
+            {
+                empty.btnCheck.PerformClick();
+                empty.btnNext.PerformClick();
+                Assert.Equal(1, finished);
+            }
         }
 
         [Fact]
@@ -80,7 +86,10 @@ namespace ItalianVocabulary.Tests
                 form.txtAnswer.Text = "  " + italian[form.lblPrompt.Text].ToUpper() + " ";
                 form.btnCheck.PerformClick();
                 Assert.Equal("Correct!", form.lblCorrect.Text);
+                form.btnCheck.PerformClick();
+                Assert.Equal("Correct!", form.lblCorrect.Text);
                 form.btnNext.PerformClick();
+                Assert.Equal(0, finished);
                 form.txtAnswer.Text = "pane";
                 form.btnCheck.PerformClick();
                 Assert.Equal("Incorrect. The correct answer is: " + italian[form.lblPrompt.Text].ToLower(), form.lblCorrect.Text);
