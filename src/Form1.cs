@@ -24,7 +24,7 @@ namespace ItalianVocabulary
         /// Ensures the vocabulary files are read only once, even though either radio button can
         /// trigger the load.
         /// </summary>
-        private bool isStart = false;
+        private bool isVocabularyLoaded = false;
 
         public Form1()
         {
@@ -146,10 +146,10 @@ namespace ItalianVocabulary
                 // The first call happens inside InitializeComponent when rbEnglish.Checked is set
                 // to true. The label and text box already exist at that point, because they are
                 // created earlier in that method.
-                if (!isStart)
+                if (!isVocabularyLoaded)
                 {
                     LoadVocabulary();
-                    isStart = true;
+                    isVocabularyLoaded = true;
                 }
                 showEnglish = true;
                 // Switching direction restarts the round from the first word with a new shuffle.
@@ -161,10 +161,10 @@ namespace ItalianVocabulary
         {
             if (rbItalian.Checked)
             {
-                if (!isStart)
+                if (!isVocabularyLoaded)
                 {
                     LoadVocabulary();
-                    isStart = true;
+                    isVocabularyLoaded = true;
                 }
                 showEnglish = false;
                 ResetSession();
