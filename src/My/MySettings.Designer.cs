@@ -25,16 +25,11 @@ namespace ItalianVocabulary.My
         public static MySettings Default {
             get {
                 if ((addedHandler == false)) {
-                    object obj = addedHandlerLockObject;
-                    global::System.Threading.Monitor.Enter(obj);
-                    try {
+                    lock (addedHandlerLockObject) {
                         if ((addedHandler == false)) {
                             global::ItalianVocabulary.My.MyProject.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(MySettings.AutoSaveSettings);
                             addedHandler = true;
                         }
-                    }
-                    finally {
-                        global::System.Threading.Monitor.Exit(obj);
                     }
                 }
                 return defaultInstance;
