@@ -22,7 +22,7 @@ namespace ItalianVocabulary.My
         private static readonly global::ItalianVocabulary.My.MyProject.ThreadSafeObjectProvider<global::Microsoft.VisualBasic.ApplicationServices.User> m_UserObjectProvider = new global::ItalianVocabulary.My.MyProject.ThreadSafeObjectProvider<global::Microsoft.VisualBasic.ApplicationServices.User>();
         
         /// <summary>
-        /// Not readonly, unlike the other providers, but nothing shown assigns it again.
+        /// Not readonly, unlike the other providers, but nothing assigns it again.
         /// </summary>
         private static global::ItalianVocabulary.My.MyProject.ThreadSafeObjectProvider<global::ItalianVocabulary.My.MyProject.MyForms> m_MyFormsObjectProvider = new global::ItalianVocabulary.My.MyProject.ThreadSafeObjectProvider<global::ItalianVocabulary.My.MyProject.MyForms>();
         
